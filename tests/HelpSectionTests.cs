@@ -44,13 +44,14 @@ namespace time.track.tests
             StringWriter writer = new StringWriter();
             serializer.Serialize(writer, new HelpXMLDepartmentsEdit { pt = Pt, en = En });
 
-            XElement root = XDocument.Parse(writer.ToString()).Root;
+            string xml = writer.ToString();
+            XElement root = XDocument.Parse(xml).Root;
             Assert.Equal(Pt, (string)root.Attribute("pt"));
             Assert.Equal(En, (string)root.Attribute("en"));
             Assert.Empty(root.Elements());
 
             HelpXMLDepartmentsEdit loaded =
-                (HelpXMLDepartmentsEdit)serializer.Deserialize(new StringReader(writer.ToString()));
+                (HelpXMLDepartmentsEdit)serializer.Deserialize(new StringReader(xml));
             Assert.Equal(Pt, loaded.pt);
             Assert.Equal(En, loaded.en);
         }
